@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Android.Runtime.ResourceDesignerAttribute("Live_Wallpaper_Minecraft.Resource", IsApplication = true)]
 
 namespace Live_Wallpaper_Minecraft {
     

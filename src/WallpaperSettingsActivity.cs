@@ -128,20 +128,19 @@ namespace Live_Wallpaper_Minecraft
             // reports wallpaperID as the item id. First throws if no entry matches, so every id
             // the adapter hands out must exist in wallpaperData.
             var wallpapers = AllStuff.wallpaperData.First(x => x.Value.wallpaperID == e.Id);
-            // The scene is stored for both modes, true then false, before the premium check. A
-            // locked premium pick is therefore still saved as current even though the dialog
-            // returns early.
-            AllStuff.SetCurrentWallpaper(wallpapers.Key, true);
-            AllStuff.SetCurrentWallpaper(wallpapers.Key, false);
-
             if (wallpapers.Value.premium && !AllStuff.GetPremiumPurchased())
             {
                 new Android.App.AlertDialog.Builder(this).SetPositiveButton("Ok", (sender2, args) =>
                 {
-                }).SetMessage("Premium backgrounds are currently locked." + Environment.NewLine + Environment.NewLine + "You can unlock ALL of the premium backgrounds for only 99 cents!").Show();
+                }).SetMessage("Premium backgrounds are currently locked." + System.Environment.NewLine + System.Environment.NewLine + "You can unlock ALL of the premium backgrounds for only 99 cents!").Show();
                 //....JUST DO NOTHING IF IT IS A PREMIUM wallpaper....
                 return;
             }
+
+            // The scene is stored for both modes, true then false, only once it passes the premium
+            // check, so a locked premium pick changes nothing.
+            AllStuff.SetCurrentWallpaper(wallpapers.Key, true);
+            AllStuff.SetCurrentWallpaper(wallpapers.Key, false);
 
             // Outside preview, the system live-wallpaper picker is opened with this package's
             // WallpaperEngine service preselected. The service name must match that service's
