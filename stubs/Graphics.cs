@@ -9,7 +9,6 @@ namespace Android.Graphics
 {
     public enum Format
     {
-        Unknown = 0,
         Rgba8888 = 1,
     }
 
@@ -122,7 +121,6 @@ namespace Android.Media
     [Flags]
     public enum ThumnailExtractOptions
     {
-        None = 0,
         RecycleInput = 2,
     }
 
