@@ -59,14 +59,21 @@ namespace Live_Wallpaper_Minecraft
         }
 
         /// <summary>
-        /// Appends one line to LogFile.txt at the root of external storage. Failures are not caught
-        /// here, so callers that must not stop wrap it in try/catch.
+        /// Appends one line to LogFile.txt at the root of external storage. Failures are swallowed,
+        /// so a log that cannot be written never stops the caller.
         /// </summary>
         public static void WriteFile(string textToWrite)
         {
-            textToWrite += "\r\n";
-            string filepath = System.IO.Path.Combine(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath, "LogFile.txt");
-            System.IO.File.AppendAllText(filepath, textToWrite);
+            try
+            {
+                textToWrite += "\r\n";
+                string filepath = System.IO.Path.Combine(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath, "LogFile.txt");
+                System.IO.File.AppendAllText(filepath, textToWrite);
+            }
+            catch (Exception ex)
+            {
+
+            }
         }
 
         /// <summary>
@@ -227,7 +234,7 @@ namespace Live_Wallpaper_Minecraft
         /// <summary>
         /// On the first call, the saved key is loaded, or the first table entry is used if none is
         /// saved. The preview key is then set to match it, so a preview set before this call is
-        /// overwritten.
+        /// overwritten. A preview key that is still unset gives the saved key.
         /// </summary>
         public static string GetCurrentWallpaperKey(bool isPreview)
         {
@@ -248,7 +255,7 @@ namespace Live_Wallpaper_Minecraft
             }
             if (isPreview)
             {
-                return currentPreviewWallpaper;
+                return currentPreviewWallpaper ?? currentWallpaper;
             }
             return currentWallpaper;
         }

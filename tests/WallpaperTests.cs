@@ -20,6 +20,7 @@ namespace Live_Wallpaper_Minecraft.Tests
         public void DrawsTheCurrentScenesFramesByItsIntervalAndWraps()
         {
             AllStuff.SetCurrentWallpaper("Creeper", false);
+            Assert.Equal("creeper_2", Show(true).Screen.Posted[0].Name);
             SurfaceHolder screen = Show(false).Screen;
             RunUntil(() => screen.Posted.Count >= 22);
             Assert.Equal(Enumerable.Range(0, 20).Select(frame => 2 + (3 * frame)).Concat(new[] { 0, 3 }).Select(frame => "creeper_" + frame), screen.Posted.Take(22).Select(posted => posted.Name));
@@ -58,6 +59,12 @@ namespace Live_Wallpaper_Minecraft.Tests
             Reset();
             File.WriteAllText(System.IO.Path.Combine(FilesDir, "Current.txt"), "torch");
             Assert.Equal("torch_0", Show(false).Screen.Posted[0].Name);
+
+            // A log that cannot be written stops neither the engine nor its error handling.
+            Reset();
+            Directory.CreateDirectory(LogFile);
+            File.WriteAllText(System.IO.Path.Combine(FilesDir, "Current.txt"), "Nothing");
+            Assert.Empty(Show(false).Screen.Posted);
         }
 
         [Fact]
