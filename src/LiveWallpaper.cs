@@ -33,7 +33,6 @@ namespace Live_Wallpaper_Minecraft
             private Context context;
             private Rect screenRect;
             private int lastFrame = -1;
-            private Random rand = new Random();
 
             /// <summary>
             /// A Handler created here is bound to the thread that builds the engine. The redraw
@@ -44,7 +43,6 @@ namespace Live_Wallpaper_Minecraft
 
             public BackgroundEngine(LiveWallpaper wall, Context context) : base(wall)
             {
-                var engineCreateType = wall.Class.CanonicalName;
                 // The same delegate instance is kept so that RemoveCallbacks can match the pending
                 // post and cancel it.
                 this.drawCallback = () => { this.Draw(); };
@@ -123,7 +121,6 @@ namespace Live_Wallpaper_Minecraft
                             BitmapFactory.Options options = new BitmapFactory.Options();
 
                             Bitmap sampledBitmap1 = BitmapFactory.DecodeResource(Android.App.Application.Context.Resources, thisFrameResourceId, options);
-                            var rect = new Rect(0, 0, options.OutWidth, options.OutHeight);
                             // The bitmap is centre-cropped and scaled to the screen size taken at
                             // construction, and the decoded input is recycled.
                             sampledBitmap1 = ThumbnailUtils.ExtractThumbnail(sampledBitmap1, screenRect.Right, screenRect.Bottom, ThumnailExtractOptions.RecycleInput);

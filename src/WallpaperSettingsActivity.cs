@@ -59,8 +59,6 @@ namespace Live_Wallpaper_Minecraft
             AllStuff.InitializeWallpaperData();
             base.OnCreate(savedInstanceState);
 
-            string package = Application.PackageName;
-
             SetContentView(Resource.Layout.WallpaperSettings);
 
             FrameLayout buttonMoreApps = FindViewById<FrameLayout>(Resource.Id.WallpaperSettings_MoreApps);

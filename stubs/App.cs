@@ -24,8 +24,6 @@ namespace Android.App
         private static readonly XNamespace AndroidNamespace = "http://schemas.android.com/apk/res/android";
         private View content;
 
-        public Application Application => (Application)Application.Context;
-
         public Window Window { get; } = new Window();
 
         public bool IsFinishing { get; private set; }

@@ -68,9 +68,6 @@ namespace Android.Graphics
     {
         public class Options : Java.Lang.Object
         {
-            public int OutWidth { get; set; }
-
-            public int OutHeight { get; set; }
         }
 
         /// <summary>Reads Resources/drawable/name.png; null where the id has no file.</summary>
@@ -83,13 +80,7 @@ namespace Android.Graphics
             }
             // A PNG's IHDR chunk holds its width and height, big-endian, at bytes 16 and 20.
             byte[] png = File.ReadAllBytes(path);
-            Bitmap bitmap = new Bitmap(Path.GetFileNameWithoutExtension(path), BinaryPrimitives.ReadInt32BigEndian(png.AsSpan(16)), BinaryPrimitives.ReadInt32BigEndian(png.AsSpan(20)));
-            if (opts != null)
-            {
-                opts.OutWidth = bitmap.Width;
-                opts.OutHeight = bitmap.Height;
-            }
-            return bitmap;
+            return new Bitmap(Path.GetFileNameWithoutExtension(path), BinaryPrimitives.ReadInt32BigEndian(png.AsSpan(16)), BinaryPrimitives.ReadInt32BigEndian(png.AsSpan(20)));
         }
     }
 

@@ -1,4 +1,4 @@
-// Stand-in for the Java types that Xamarin.Android binds (java.lang.Object, java.lang.Class,
+// Stand-in for the Java types that Xamarin.Android binds (java.lang.Object,
 // java.io.File): only the members that the app and its host call.
 namespace Java.Lang
 {
@@ -19,8 +19,6 @@ namespace Java.Lang
             this.value = value;
         }
 
-        public Class Class => new Class(this.GetType());
-
         public static implicit operator Object(int value) => new Object(value);
 
         public static implicit operator Object(string value) => new Object(value);
@@ -30,18 +28,6 @@ namespace Java.Lang
         public override int GetHashCode() => this.value?.GetHashCode() ?? base.GetHashCode();
 
         public override string ToString() => this.value?.ToString() ?? base.ToString();
-    }
-
-    public class Class : Object
-    {
-        private readonly System.Type type;
-
-        public Class(System.Type type)
-        {
-            this.type = type;
-        }
-
-        public string CanonicalName => this.type.FullName;
     }
 }
 
