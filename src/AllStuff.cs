@@ -80,10 +80,9 @@ namespace Live_Wallpaper_Minecraft
         /// Treats the value as dp and returns pixels for the current screen density, cut to an int.
         /// For example, 10 at density 2.0 gives 20.
         /// </summary>
-        public static int ConvertToDP(int valueToConvert)
+        public static int ConvertDpToPixels(int valueToConvert)
         {
-            int valueInDps = (int)(TypedValue.ApplyDimension(ComplexUnitType.Dip, valueToConvert, Android.App.Application.Context.Resources.DisplayMetrics));
-            return valueInDps;
+            return (int)TypedValue.ApplyDimension(ComplexUnitType.Dip, valueToConvert, Android.App.Application.Context.Resources.DisplayMetrics);
         }
 
         public static void RateTheAppInTheStore(Android.App.Activity activity)

@@ -120,13 +120,13 @@ namespace Live_Wallpaper_Minecraft
 
                             BitmapFactory.Options options = new BitmapFactory.Options();
 
-                            Bitmap sampledBitmap1 = BitmapFactory.DecodeResource(Android.App.Application.Context.Resources, thisFrameResourceId, options);
+                            Bitmap sampledBitmap = BitmapFactory.DecodeResource(Android.App.Application.Context.Resources, thisFrameResourceId, options);
                             // The bitmap is centre-cropped and scaled to the screen size taken at
                             // construction, and the decoded input is recycled.
-                            sampledBitmap1 = ThumbnailUtils.ExtractThumbnail(sampledBitmap1, screenRect.Right, screenRect.Bottom, ThumnailExtractOptions.RecycleInput);
+                            sampledBitmap = ThumbnailUtils.ExtractThumbnail(sampledBitmap, screenRect.Right, screenRect.Bottom, ThumnailExtractOptions.RecycleInput);
 
-                            canvas.DrawBitmap(sampledBitmap1, screenRect, screenRect, null);
-                            sampledBitmap1 = null;
+                            canvas.DrawBitmap(sampledBitmap, screenRect, screenRect, null);
+                            sampledBitmap = null;
                             System.GC.Collect();
                         }
                     }

@@ -62,10 +62,10 @@ namespace Live_Wallpaper_Minecraft
             SetContentView(Resource.Layout.WallpaperSettings);
 
             FrameLayout buttonMoreApps = FindViewById<FrameLayout>(Resource.Id.WallpaperSettings_MoreApps);
-            buttonMoreApps.Click += FrameLayout_Click;
+            buttonMoreApps.Click += MoreApps_Click;
 
-            buttonMoreApps = FindViewById<FrameLayout>(Resource.Id.WallpaperSettings_Rate);
-            buttonMoreApps.Click += Rating_Click;
+            FrameLayout buttonRate = FindViewById<FrameLayout>(Resource.Id.WallpaperSettings_Rate);
+            buttonRate.Click += Rating_Click;
 
             gridView = FindViewById<GridView>(Resource.Id.WallpaperSettings_Item);
             gridView.Adapter = new WallpaperSettingsAdapter();
@@ -82,8 +82,8 @@ namespace Live_Wallpaper_Minecraft
                 // visible.
                 if (AllStuff.GetRatingBeenDone())
                 {
-                    var Rating = FindViewById<FrameLayout>(Resource.Id.WallpaperSettings_Rate);
-                    Rating.Visibility = ViewStates.Gone;
+                    var ratingButton = FindViewById<FrameLayout>(Resource.Id.WallpaperSettings_Rate);
+                    ratingButton.Visibility = ViewStates.Gone;
                 }
             }
             catch { }
@@ -100,22 +100,22 @@ namespace Live_Wallpaper_Minecraft
             catch { }
         }
 
-        private void FrameLayout_Click(object sender, EventArgs e)
+        private void MoreApps_Click(object sender, EventArgs e)
         {
             try
             {
                 // The market: scheme needs a store app to handle it. If none can, StartActivity
                 // throws and the catch falls back to the web listing through a chooser.
-                string uri1 = "market://search?q=pub:DrateVio";
-                this.StartActivity(new Intent(Intent.ActionView, Android.Net.Uri.Parse(uri1)));
+                string marketUri = "market://search?q=pub:DrateVio";
+                this.StartActivity(new Intent(Intent.ActionView, Android.Net.Uri.Parse(marketUri)));
             }
             catch
             {
-                string uri = "https://play.google.com/store/apps/developer?id=DrateVio&hl=en";
-                Android.Net.Uri uri2 = Android.Net.Uri.Parse(uri);
-                Intent newInt = new Intent(Intent.ActionView);
-                newInt.SetData(uri2);
-                Intent chooserIntent = Intent.CreateChooser(newInt, "Open with");
+                string webAddress = "https://play.google.com/store/apps/developer?id=DrateVio&hl=en";
+                Android.Net.Uri webUri = Android.Net.Uri.Parse(webAddress);
+                Intent webIntent = new Intent(Intent.ActionView);
+                webIntent.SetData(webUri);
+                Intent chooserIntent = Intent.CreateChooser(webIntent, "Open with");
                 this.StartActivity(chooserIntent);
             }
         }
@@ -125,8 +125,8 @@ namespace Live_Wallpaper_Minecraft
             // Grid clicks resolve the scene by wallpaperID, not by position, because the adapter
             // reports wallpaperID as the item id. First throws if no entry matches, so every id
             // the adapter hands out must exist in wallpaperData.
-            var wallpapers = AllStuff.wallpaperData.First(x => x.Value.wallpaperID == e.Id);
-            if (wallpapers.Value.premium && !AllStuff.GetPremiumPurchased())
+            var wallpaper = AllStuff.wallpaperData.First(x => x.Value.wallpaperID == e.Id);
+            if (wallpaper.Value.premium && !AllStuff.GetPremiumPurchased())
             {
                 new Android.App.AlertDialog.Builder(this).SetPositiveButton("Ok", (sender2, args) =>
                 {
@@ -137,8 +137,8 @@ namespace Live_Wallpaper_Minecraft
 
             // The scene is stored for both modes, true then false, only once it passes the premium
             // check, so a locked premium pick changes nothing.
-            AllStuff.SetCurrentWallpaper(wallpapers.Key, true);
-            AllStuff.SetCurrentWallpaper(wallpapers.Key, false);
+            AllStuff.SetCurrentWallpaper(wallpaper.Key, true);
+            AllStuff.SetCurrentWallpaper(wallpaper.Key, false);
 
             // Outside preview, the system live-wallpaper picker is opened with this package's
             // WallpaperEngine service preselected. The service name must match that service's
@@ -196,15 +196,15 @@ namespace Live_Wallpaper_Minecraft
         {
 
             //Build up the contents of the fragment.
-            LinearLayout mainT = new LinearLayout(Android.App.Application.Context);
+            LinearLayout row = new LinearLayout(Android.App.Application.Context);
             // AbsListView.LayoutParams is used because this view is handed to the GridView as a
             // row.
-            mainT.LayoutParameters = new AbsListView.LayoutParams(LinearLayout.LayoutParams.MatchParent, LinearLayout.LayoutParams.WrapContent);
-            mainT.Orientation = Android.Widget.Orientation.Horizontal;
+            row.LayoutParameters = new AbsListView.LayoutParams(LinearLayout.LayoutParams.MatchParent, LinearLayout.LayoutParams.WrapContent);
+            row.Orientation = Android.Widget.Orientation.Horizontal;
             // Tag holds the wallpaperID, boxed into a Java object.
-            mainT.Tag = this.wallpaperID;
-            mainT.SetGravity(GravityFlags.Left);
-            mainT.SetPadding(AllStuff.ConvertToDP(5), AllStuff.ConvertToDP(5), AllStuff.ConvertToDP(5), AllStuff.ConvertToDP(5));
+            row.Tag = this.wallpaperID;
+            row.SetGravity(GravityFlags.Left);
+            row.SetPadding(AllStuff.ConvertDpToPixels(5), AllStuff.ConvertDpToPixels(5), AllStuff.ConvertDpToPixels(5), AllStuff.ConvertDpToPixels(5));
 
             // The drawable name is baseFilename followed by sampleFrame with no separator, so
             // baseFilename must carry its own trailing underscore. For example, "torch_" with
@@ -214,14 +214,14 @@ namespace Live_Wallpaper_Minecraft
             Bitmap bm = BitmapFactory.DecodeResource(Application.Context.Resources, resID, options);
             // The decoded frame is cropped to a square 125dp thumbnail. RecycleInput frees the
             // full-size bitmap, so the original bm must not be used after this call.
-            bm = ThumbnailUtils.ExtractThumbnail(bm, AllStuff.ConvertToDP(125), AllStuff.ConvertToDP(125), ThumnailExtractOptions.RecycleInput);
+            bm = ThumbnailUtils.ExtractThumbnail(bm, AllStuff.ConvertDpToPixels(125), AllStuff.ConvertDpToPixels(125), ThumnailExtractOptions.RecycleInput);
 
             ImageView theImage = new ImageView(Application.Context);
             theImage.SetScaleType(ImageView.ScaleType.CenterCrop);
             theImage.Tag = "TheImage";
             theImage.SetImageBitmap(bm);
             theImage.SetAdjustViewBounds(true);
-            mainT.AddView(theImage);
+            row.AddView(theImage);
             theImage = null;
             bm = null;
             //RECLAIM IMAGE MEM
@@ -249,20 +249,20 @@ namespace Live_Wallpaper_Minecraft
             if (this.premium && !AllStuff.GetPremiumPurchased())
             {
                 //Premium wallpaper and not purchased, show a lock.
-                ImageView Icon = new ImageView(Android.App.Application.Context);
-                FrameLayout.LayoutParams layoutP = new FrameLayout.LayoutParams(AllStuff.ConvertToDP(30), AllStuff.ConvertToDP(30));
+                ImageView lockIcon = new ImageView(Android.App.Application.Context);
+                FrameLayout.LayoutParams layoutP = new FrameLayout.LayoutParams(AllStuff.ConvertDpToPixels(30), AllStuff.ConvertDpToPixels(30));
                 layoutP.Gravity = GravityFlags.Bottom | GravityFlags.Right;
-                Icon.LayoutParameters = layoutP;
-                Icon.SetScaleType(ImageView.ScaleType.CenterCrop);
-                Icon.Tag = "lock";
-                Icon.SetImageResource(Application.Context.Resources.GetIdentifier("lockicon", "drawable", Application.Context.PackageName));
-                Icon.SetAdjustViewBounds(true);
-                textContainer.AddView(Icon);
+                lockIcon.LayoutParameters = layoutP;
+                lockIcon.SetScaleType(ImageView.ScaleType.CenterCrop);
+                lockIcon.Tag = "lock";
+                lockIcon.SetImageResource(Application.Context.Resources.GetIdentifier("lockicon", "drawable", Application.Context.PackageName));
+                lockIcon.SetAdjustViewBounds(true);
+                textContainer.AddView(lockIcon);
             }
 
-            mainT.AddView(textContainer);
+            row.AddView(textContainer);
 
-            this.fragment = mainT;
+            this.fragment = row;
 
         }
     }
@@ -283,8 +283,8 @@ namespace Live_Wallpaper_Minecraft
             // The prebuilt fragment is returned and convertView is ignored, so each row is one
             // long-lived view. fragment is null until GenerateFragment has run for that entry, so
             // it must run before the grid is shown.
-            var wallpapers = AllStuff.wallpaperData.ElementAt(position);
-            return wallpapers.Value.fragment;
+            var wallpaper = AllStuff.wallpaperData.ElementAt(position);
+            return wallpaper.Value.fragment;
         }
 
     }
