@@ -103,8 +103,6 @@ namespace Android.Content
 
         public Android.Net.Uri Data { get; private set; }
 
-        public ActivityFlags Flags { get; private set; }
-
         public Dictionary<string, Java.Lang.Object> Extras { get; } = new Dictionary<string, Java.Lang.Object>();
 
         public static Intent CreateChooser(Intent target, string title) => new Intent(ActionChooser).PutExtra(ExtraIntent, target).PutExtra(ExtraTitle, title);
@@ -121,11 +119,7 @@ namespace Android.Content
             return this;
         }
 
-        public Intent AddFlags(ActivityFlags flags)
-        {
-            this.Flags |= flags;
-            return this;
-        }
+        public Intent AddFlags(ActivityFlags flags) => this;
 
         public Intent PutExtra(string name, Java.Lang.Object value)
         {

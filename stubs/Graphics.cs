@@ -55,13 +55,6 @@ namespace Android.Graphics
         public int Width { get; }
 
         public int Height { get; }
-
-        public bool IsRecycled { get; private set; }
-
-        public void Recycle()
-        {
-            this.IsRecycled = true;
-        }
     }
 
     public static class BitmapFactory
@@ -109,7 +102,6 @@ namespace Android.Media
 {
     using Android.Graphics;
 
-    [Flags]
     public enum ThumnailExtractOptions
     {
         RecycleInput = 2,
@@ -123,10 +115,6 @@ namespace Android.Media
             if (source == null)
             {
                 return null;
-            }
-            if (options.HasFlag(ThumnailExtractOptions.RecycleInput))
-            {
-                source.Recycle();
             }
             return new Bitmap(source.Name, width, height);
         }

@@ -181,19 +181,16 @@ namespace Android.Widget
 
         public bool PerformItemClick(View view, int position, long id)
         {
-            this.ItemClick?.Invoke(this, new ItemClickEventArgs(position, id));
+            this.ItemClick?.Invoke(this, new ItemClickEventArgs(id));
             return this.ItemClick != null;
         }
 
         public class ItemClickEventArgs : EventArgs
         {
-            public ItemClickEventArgs(int position, long id)
+            public ItemClickEventArgs(long id)
             {
-                this.Position = position;
                 this.Id = id;
             }
-
-            public int Position { get; }
 
             public long Id { get; }
         }
